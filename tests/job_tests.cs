@@ -30,9 +30,7 @@ namespace marble.gsf.chatting.tests
                 chatting_msg = new chatting_message { payload = "hello", message_type = message_type.message_type_user_defined, lang = "en" },
             });
             Assert.Equal(MsgId.MULTI_CHATTING_ROOM_CHAT_REQ, chat_req.msgid);
-            Assert.Equal("hello", chat_req.chatting_msg.payload);
-            Assert.Equal(message_type.message_type_user_defined, chat_req.chatting_msg.message_type);
-            Assert.Equal("en", chat_req.chatting_msg.lang);
+            Assert.Equal(("hello", message_type.message_type_user_defined, "en"), (chat_req.chatting_msg.payload, chat_req.chatting_msg.message_type, chat_req.chatting_msg.lang));
 
             var chat_ntf = round_trip(new multi_chatting_room_chatting_ntf
             {
@@ -41,9 +39,7 @@ namespace marble.gsf.chatting.tests
             });
             Assert.Equal(MsgId.MULTI_CHATTING_ROOM_CHAT_NTF, chat_ntf.msgid);
             Assert.Equal("u1", chat_ntf.from_user_id);
-            Assert.Equal("hello", chat_ntf.chatting_msg.payload);
-            Assert.Equal(message_type.message_type_system, chat_ntf.chatting_msg.message_type);
-            Assert.Equal("ko", chat_ntf.chatting_msg.lang);
+            Assert.Equal(("hello", message_type.message_type_system, "ko"), (chat_ntf.chatting_msg.payload, chat_ntf.chatting_msg.message_type, chat_ntf.chatting_msg.lang));
         }
 
         [Fact]
@@ -54,18 +50,14 @@ namespace marble.gsf.chatting.tests
                 chatting_msg = new chatting_message { payload = "maintenance at 10", message_type = message_type.message_type_notification, lang = "en" },
             });
             Assert.Equal(MsgId.NOTIFICATION_REQ, req.msgid);
-            Assert.Equal("maintenance at 10", req.chatting_msg.payload);
-            Assert.Equal(message_type.message_type_notification, req.chatting_msg.message_type);
-            Assert.Equal("en", req.chatting_msg.lang);
+            Assert.Equal(("maintenance at 10", message_type.message_type_notification, "en"), (req.chatting_msg.payload, req.chatting_msg.message_type, req.chatting_msg.lang));
 
             var ntf = round_trip(new notification_ntf
             {
                 chatting_msg = new chatting_message { payload = "server closing", message_type = message_type.message_type_admin, lang = "ja" },
             });
             Assert.Equal(MsgId.NOTIFICATION_NTF, ntf.msgid);
-            Assert.Equal("server closing", ntf.chatting_msg.payload);
-            Assert.Equal(message_type.message_type_admin, ntf.chatting_msg.message_type);
-            Assert.Equal("ja", ntf.chatting_msg.lang);
+            Assert.Equal(("server closing", message_type.message_type_admin, "ja"), (ntf.chatting_msg.payload, ntf.chatting_msg.message_type, ntf.chatting_msg.lang));
         }
 
         [Fact]
